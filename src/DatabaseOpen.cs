@@ -182,8 +182,6 @@ namespace SQLiteManager
                         // connection as the INSERT, before that connection closes.
                         DatabaseID = ((long)CommandDatabaseID.ExecuteScalar()).ToString();
                     }
-                    cnSQLite1.Close();
-                    cnSQLite1.Dispose();
 
                     DataForTreeView = new string[3];
                     DataForTreeView[0] = DatabaseID;
@@ -191,8 +189,8 @@ namespace SQLiteManager
                     DataForTreeView[2] = textBoxDatabaseAlies.Text;
                     Close();
                 }
-                // After a successful save this runs again on a connection that is already
-                // disposed. It also runs when the user declined a duplicate.
+                // This closes the connection of the save, or of the duplicate check when the
+                // user declined a duplicate.
                 cnSQLite1.Close();
                 cnSQLite1.Dispose();
             }

@@ -78,9 +78,8 @@ namespace SQLiteManager
                     }
                     if (dataGridViewFields.Rows[i].Cells["dflt_value"].Value != null && dataGridViewFields.Rows[i].Cells["dflt_value"].Value.ToString() != "")
                     {
-                        // The default text is appended as it is, with no quoting and no trailing
-                        // space.
-                        FieldCreate += "DEFAULT VALUE " + dataGridViewFields.Rows[i].Cells["dflt_value"].Value.ToString();
+                        // The default text is appended as it is, with no quoting.
+                        FieldCreate += "DEFAULT " + dataGridViewFields.Rows[i].Cells["dflt_value"].Value.ToString() + " ";
                     }
                     if (dataGridViewFields.Rows[i].Cells["Primary_key_idx"].Value != null && dataGridViewFields.Rows[i].Cells["Primary_key_idx"].Value.ToString() != "" && dataGridViewFields.Rows[i].Cells["Primary_key_idx"].Value.ToString() != "0")
                     {
@@ -280,9 +279,8 @@ namespace SQLiteManager
                 cnSQLite.Close();
                 cnSQLite.Dispose();
 
-                // The node is removed from its own child collection, which leaves the tree as it
-                // is. The tree is refreshed on the next ReadSettingsDatabase.
-                treeView.SelectedNode.Nodes.Remove(treeView.SelectedNode);
+                // The dropped object's node leaves the tree.
+                treeView.SelectedNode.Remove();
             }
             catch (System.Exception exp)
             {
