@@ -307,8 +307,8 @@ namespace SQLiteManager
 
         #region Parse
         /// <summary>
-        /// Parse rewrites the box through SelectedText, which can raise TextChanged again while the
-        /// handler is still running.
+        /// Parse rewrites the box through Clear and SelectedText, which raise TextChanged again
+        /// while the handler is still running; the parsing flag makes those inner calls return.
         /// </summary>
         private void richTextBoxDDL_TextChanged(object sender, EventArgs e)
         {
@@ -323,6 +323,8 @@ namespace SQLiteManager
         // Выделение различных слов в тексте, раскраска
         private void Parse(RichTextBox RTB)
         {
+            if (parsing) return;
+            parsing = true;
             // Splitting only on "\n" leaves any "\r" at the end of each line, where ParseLine
             // writes it back as part of the last word.
             Regex regEx = new Regex(@"\n");
@@ -335,6 +337,7 @@ namespace SQLiteManager
             {
                 ParseLine(line[i], RTB);
             }
+            parsing = false;
         }
 
         private void ParseLine(string line, RichTextBox RTB)
@@ -376,13 +379,13 @@ namespace SQLiteManager
                         break;
                     }
                 }
-                // Writing to SelectedText at the caret appends the piece in the selection style
-                // that was just set.
-                RTB.SelectedText = word[i];
+                // AppendText writes the piece at the end in the selection style that was just set
+                // (under Mono, SelectedText puts it in the previous piece's style, or out of order).
+                RTB.AppendText(word[i]);
             }
             // A newline is added after every line, including the last one, so each Parse pass adds
             // a trailing line break.
-            RTB.SelectedText = "\n";
+            RTB.AppendText("\n");
         }
         #endregion
 
@@ -1012,5 +1015,215 @@ namespace SQLiteManager
             // matching the state after Apply.
             IDRecord_Status_Design = -1;
         }
+
+        #region Window
+        // Состояние конструктора таблицы: -1 нет правки, 0 новая таблица, 1 существующая таблица
+        private int IDRecord_Status_Design = -1;
+        // Поля последнего индекса, прочитанного dataGridViewIndexesShow2
+        private ArrayList ALIndexFieldName;
+        // Данные таблицы, которые bDataSave_Click записывает обратно
+        private SQLiteDataAdapter adapterData;
+        private System.Data.DataTable tableData;
+        private bool parsing = false;
+
+        public Glav()
+        {
+            InitializeComponent();
+            // Under Mono a RichTextBox keeps its colours only when its handle exists before it is
+            // filled, and the DDL page is filled while it is hidden.
+            IntPtr handleDDL = richTextBoxDDL.Handle;
+            ReadSettingsDatabase();
+        }
+
+        // Очистить конструктор таблицы: имя, поля, индексы, триггеры и DDL
+        private void Clears()
+        {
+            textBoxTableName.Text = "";
+            dataGridViewFields.Rows.Clear();
+            dataGridViewIndexes.Rows.Clear();
+            treeViewTrigger.Nodes.Clear();
+            richTextBoxTrigger.Clear();
+            richTextBoxDDL.Clear();
+        }
+
+        // The table name is typed only for a new table; an existing one is renamed by its dialog.
+        private void DeClears(bool newTable)
+        {
+            textBoxTableName.ReadOnly = !newTable;
+        }
+
+        // Reads the column of the sqlite_master rows that match the condition into the box, a row
+        // a line. TableName, where it is not null, is the value of @TableName in the condition.
+        private void DataBase_Info(SQLiteConnection con, string column, string where,
+            string TableName, RichTextBox RTB)
+        {
+            SQLiteCommand cmd = new SQLiteCommand("SELECT " + column +
+                " FROM sqlite_master WHERE " + where, con);
+            if (TableName != null)
+            {
+                cmd.Parameters.AddWithValue("@TableName", TableName);
+            }
+            StringBuilder text = new StringBuilder();
+            using (SQLiteDataReader reader = cmd.ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    if (text.Length > 0)
+                    {
+                        text.Append("\n");
+                    }
+                    text.Append(reader[0].ToString());
+                }
+            }
+            RTB.Text = text.ToString();
+        }
+
+        // Дерево баз данных из каталога: база, под ней таблицы, под таблицей её индексы и триггеры.
+        // The table that was being designed is selected again, which reloads it from its file.
+        private void ReadSettingsDatabase()
+        {
+            string path = null;
+            string table = textBoxTableName.Text;
+            if (treeView.SelectedNode != null)
+            {
+                path = ((string[])treeView.SelectedNode.Tag)[3];
+            }
+            treeView.Nodes.Clear();
+            try
+            {
+                using (SQLiteConnection cn = new SQLiteConnection(Settings.ConnectionStringTune))
+                {
+                    cn.Open();
+                    SQLiteDataReader dr = new SQLiteCommand(
+                        "SELECT DatabaseID, DatabasePath, DatabaseAlias FROM Database", cn).ExecuteReader();
+                    while (dr.Read())
+                    {
+                        AddDatabaseNode(treeView.Nodes.Count, dr["DatabaseID"].ToString(),
+                            dr["DatabasePath"].ToString(), dr["DatabaseAlias"].ToString());
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message);
+            }
+            foreach (TreeNode node in treeView.Nodes)
+            {
+                if (((string[])node.Tag)[3] == path && table != "" && node.Nodes[table] != null)
+                {
+                    treeView.SelectedNode = node.Nodes[table];
+                    break;
+                }
+            }
+        }
+
+        // Узел базы данных: Name - её DatabaseID, Tag - {ID, псевдоним, вид, путь, таблица}
+        private TreeNode AddDatabaseNode(int index, string DatabaseID, string path, string alias)
+        {
+            TreeNode node = treeView.Nodes.Insert(index, DatabaseID, alias);
+            if (!System.IO.File.Exists(path))
+            {
+                node.Tag = new string[] { DatabaseID, alias, "NotExistsDatabase", path, "" };
+                return node;
+            }
+            node.Tag = new string[] { DatabaseID, alias, "Database", path, "" };
+            using (SQLiteConnection cn = new SQLiteConnection("Data Source=" + path + ";New=False;Version=3;"))
+            {
+                cn.Open();
+                SQLiteDataReader dr = new SQLiteCommand("SELECT type, name, tbl_name FROM sqlite_master " +
+                    "WHERE type IN ('table', 'index', 'trigger') ORDER BY type <> 'table', name", cn).ExecuteReader();
+                while (dr.Read())
+                {
+                    string kind = dr["type"].ToString();
+                    string table = dr["tbl_name"].ToString();
+                    TreeNode parent = node.Nodes[table] ?? node;
+                    if (kind == "table")
+                    {
+                        parent = node;
+                    }
+                    parent.Nodes.Add(dr["name"].ToString(), dr["name"].ToString()).Tag = new string[] {
+                        DatabaseID, alias, char.ToUpper(kind[0]) + kind.Substring(1), path, table };
+                }
+            }
+            return node;
+        }
+
+        // Выбор узла: таблица, индекс или триггер загружают свою таблицу в окно
+        private void treeView_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            string[] datestr2 = (string[])e.Node.Tag;
+            Clears();
+            IDRecord_Status_Design = -1;
+            if (datestr2[4] == "")
+            {
+                return;
+            }
+            SQLiteConnection cnSQLite = new SQLiteConnection("Data Source=" + datestr2[3] + ";New=False;Version=3;");
+            try
+            {
+                cnSQLite.Open();
+                textBoxTableName.Text = datestr2[4];
+                dataGridViewFieldsShow(cnSQLite, datestr2[4]);
+                dataGridViewIndexesShow(cnSQLite, datestr2[4]);
+                richTextBoxTriggersShow(cnSQLite, datestr2[4]);
+                DataBase_Info(cnSQLite, "sql", "(type='table')and(tbl_name=@TableName)",
+                    datestr2[4], richTextBoxDDL);
+                DeClears(false);
+                Enabled_ApplyCancel_false();
+                IDRecord_Status_Design = 1;
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message);
+            }
+            cnSQLite.Close();
+            cnSQLite.Dispose();
+        }
+
+        // Создать базу данных
+        private void createDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DatabaseCreate databaseCreate = new DatabaseCreate();
+            databaseCreate.ShowDialog();
+            string[] d = databaseCreate.DataForTreeView;
+            if (d != null)
+            {
+                AddDatabaseNode(treeView.Nodes.Count, d[0], d[1], d[2]);
+            }
+        }
+
+        // Зарегистрировать базу данных
+        private void openDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DatabaseOpen databaseOpen = new DatabaseOpen("0");
+            databaseOpen.ShowDialog();
+            string[] d = databaseOpen.DataForTreeView;
+            if (d != null)
+            {
+                AddDatabaseNode(treeView.Nodes.Count, d[0], d[1], d[2]);
+            }
+        }
+
+        // Изменить регистрацию выбранной базы данных
+        private void editDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (treeView.SelectedNode == null)
+            {
+                MessageBox.Show("Select the Database.");
+                return;
+            }
+            DatabaseOpen databaseOpen = new DatabaseOpen(((string[])treeView.SelectedNode.Tag)[0]);
+            databaseOpen.ShowDialog();
+            string[] d = databaseOpen.DataForTreeView;
+            if (d == null)
+            {
+                return;
+            }
+            TreeNode node = Settings.FindNodeName(treeView, d[0]);
+            int index = node.Index;
+            node.Remove();
+            treeView.SelectedNode = AddDatabaseNode(index, d[0], d[1], d[2]);
+        }
+        #endregion
     }
 }

@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SQLiteManager.Tests
+{
+    /// <summary>
+    /// The one shared helper: a catalogue in a temporary folder, the main window, its controls by
+    /// name, and the answers to the modal dialogs and message boxes that a job opens.
+    /// </summary>
+    public sealed class Ui : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "sqlm-" + Guid.NewGuid().ToString("N"));
+        public Glav Glav;
+        public readonly List<string> Messages = new List<string>();
+
+        public Ui()
+        {
+            Directory.CreateDirectory(Dir);
+            Program.Start(Dir);
+        }
+
+        // A database file made with the given SQL and registered in the catalogue under its alias.
+        public string Db(string alias, string sql)
+        {
+            string path = Path.Combine(Dir, alias + ".db3");
+            Exec(path, sql);
+            Exec(Path.Combine(Dir, Program.CatalogueFile), "INSERT INTO Database (DatabasePath, DatabaseAlias) VALUES ('" + path + "', '" + alias + "')");
+            return path;
+        }
+
+        public static void Exec(string path, string sql)
+        {
+            using (var cn = new SQLiteConnection("Data Source=" + path + ";Version=3;"))
+            {
+                cn.Open();
+                new SQLiteCommand(sql, cn).ExecuteNonQuery();
+            }
+        }
+
+        public static List<string> Rows(string path, string sql)
+        {
+            var rows = new List<string>();
+            using (var cn = new SQLiteConnection("Data Source=" + path + ";Version=3;"))
+            {
+                cn.Open();
+                var r = new SQLiteCommand(sql, cn).ExecuteReader();
+                while (r.Read())
+                    rows.Add(string.Join("|", Enumerable.Range(0, r.FieldCount).Select(i => r[i].ToString())));
+            }
+            return rows;
+        }
+
+        public Glav Open()
+        {
+            Glav = new Glav();
+            Glav.Show();
+            return Glav;
+        }
+
+        public T Get<T>(string name) where T : class => (T)(object)Glav.Controls.Find(name, true).Single();
+
+        // Selects a node by the texts on its path from the top of the tree.
+        public void Select(params string[] path)
+        {
+            TreeNodeCollection nodes = Glav.treeView.Nodes;
+            TreeNode node = null;
+            foreach (string text in path)
+            {
+                node = nodes.Cast<TreeNode>().Single(n => n.Text == text);
+                nodes = node.Nodes;
+            }
+            Glav.treeView.SelectedNode = node;
+        }
+
+        public string[] Children(params string[] path)
+        {
+            Select(path);
+            return Glav.treeView.SelectedNode.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+        }
+
+        public void Click(string name) => Click(Glav.Controls.Find(name, true).Single());
+
+        public static void Click(Control c) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+
+        public void Menu(string name) => ((ToolStripMenuItem)Glav.MainMenuStrip.Items.Find(name, true).Single()).PerformClick();
+
+        public static T Field<T>(Form form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        // Answers the next modal forms in turn, each inside its own modal loop. A message box's
+        // text is kept in Messages; a message box with no answer left is answered with its first button.
+        public void Answer(params Action<Form>[] answers)
+        {
+            var queue = new Queue<Action<Form>>(answers);
+            var seen = new HashSet<Form>();
+            var timer = new Timer { Interval = 30 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                if (top == null) return;
+                seen.Add(top);
+                if (top.GetType().Name == "MessageBoxForm")
+                    Messages.Add(Field<string>(top, "msgbox_text"));
+                if (queue.Count > 0) queue.Dequeue()(top);
+                else if (top.GetType().Name == "MessageBoxForm") Press(top, top.Controls.OfType<Button>().First().Text);
+                else top.Close();
+            };
+            timer.Start();
+            timers.Add(timer);
+        }
+
+        private readonly List<Timer> timers = new List<Timer>();
+
+        // Clicks the button with this text in a dialog.
+        public static void Press(Form form, string text) =>
+            Click(All(form).OfType<Button>().First(b => b.Text == text));
+
+        private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        public static readonly Action<Form> Yes = f => Press(f, "Yes");
+        public static readonly Action<Form> No = f => Press(f, "No");
+        public static readonly Action<Form> Ok = f => Press(f, "OK");
+
+        public void Dispose()
+        {
+            timers.ForEach(t => t.Dispose());
+            Glav?.Close();
+            Glav?.Dispose();
+            try { Directory.Delete(Dir, true); } catch (IOException) { }
+        }
+    }
+}
