@@ -150,8 +150,8 @@ namespace SQLiteManager
                 // legacy_file_format, which only take effect when the file is rebuilt, are
                 // applied.
                 string TempSQL1 = "";
-                TempSQL1 = TempSQL1 + "CREATE TABLE Proba (ProbaText TEXT); ";
                 TempSQL1 = TempSQL1 + "PRAGMA encoding = '" + comboBoxUseUTF16Encoding.Text + "'; ";
+                TempSQL1 = TempSQL1 + "CREATE TABLE Proba (ProbaText TEXT); ";
                 TempSQL1 = TempSQL1 + "PRAGMA synchronous = '" + Synchronous + "'; ";
                 TempSQL1 = TempSQL1 + "PRAGMA max_page_count = " + numericUpDownMaxPageCount.Value.ToString() + "; ";
                 TempSQL1 = TempSQL1 + "PRAGMA cache_size = " + numericUpDownCacheSize.Value.ToString() + "; ";

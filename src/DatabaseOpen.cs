@@ -39,6 +39,8 @@ namespace SQLiteManager
                     textBoxDatabaseAlies.Text = dr["DatabaseAlias"].ToString();
                     textBoxComment.Text = dr["DatabaseComment"].ToString();
                 }
+                // An open reader keeps its read lock after Close, and the save would be refused.
+                dr.Close();
                 cnSQLite1.Close();
                 cnSQLite1.Dispose();
             }

@@ -91,34 +91,46 @@ namespace SQLiteManager.Tests
         public static void Click(Control c) =>
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
 
-        public void Menu(string name) => ((ToolStripMenuItem)Glav.MainMenuStrip.Items.Find(name, true).Single()).PerformClick();
+        public void Menu(string name) => Glav.MainMenuStrip.Items.Cast<ToolStripMenuItem>()
+            .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
 
         public static T Field<T>(Form form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
-        // Answers the next modal forms in turn, each inside its own modal loop. A message box's
-        // text is kept in Messages; a message box with no answer left is answered with its first button.
+        // Answers the next modal forms in turn. A message box's text is kept in Messages; one with
+        // no answer left gets its first button; any other form is closed after its answer. A new
+        // timer watches before each answer runs, so a form that the answer opens is answered too.
         public void Answer(params Action<Form>[] answers)
         {
-            var queue = new Queue<Action<Form>>(answers);
-            var seen = new HashSet<Form>();
-            var timer = new Timer { Interval = 30 };
-            timer.Tick += (s, e) =>
-            {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-                if (top == null) return;
-                seen.Add(top);
-                if (top.GetType().Name == "MessageBoxForm")
-                    Messages.Add(Field<string>(top, "msgbox_text"));
-                if (queue.Count > 0) queue.Dequeue()(top);
-                else if (top.GetType().Name == "MessageBoxForm") Press(top, top.Controls.OfType<Button>().First().Text);
-                else top.Close();
-            };
-            timer.Start();
-            timers.Add(timer);
+            foreach (var a in answers) queue.Enqueue(a);
+            if (timer == null) Watch();
         }
 
-        private readonly List<Timer> timers = new List<Timer>();
+        private readonly Queue<Action<Form>> queue = new Queue<Action<Form>>();
+        private readonly HashSet<Form> seen = new HashSet<Form>();
+        private Timer timer;
+
+        private void Watch()
+        {
+            var t = timer = new Timer { Interval = 30 };
+            t.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                if (top == null || timer != t) return;
+                t.Stop();
+                seen.Add(top);
+                bool box = top.GetType().Name == "MessageBoxForm";
+                if (box) Messages.Add(Field<string>(top, "msgbox_text"));
+                Watch();
+                try
+                {
+                    if (queue.Count > 0) queue.Dequeue()(top);
+                    else if (box) Press(top, top.Controls.OfType<Button>().First().Text);
+                }
+                finally { if (top.Visible && !box) top.Close(); }
+            };
+            t.Start();
+        }
 
         // Clicks the button with this text in a dialog.
         public static void Press(Form form, string text) =>
@@ -132,7 +144,8 @@ namespace SQLiteManager.Tests
 
         public void Dispose()
         {
-            timers.ForEach(t => t.Dispose());
+            timer?.Stop();
+            timer = null;
             Glav?.Close();
             Glav?.Dispose();
             try { Directory.Delete(Dir, true); } catch (IOException) { }
