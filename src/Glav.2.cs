@@ -412,8 +412,8 @@ namespace SQLiteManager
                 source1.DataSource = tableData;
                 dataGridViewData.DataSource = source1;
                 bindingNavigatorData.BindingSource = source1;
+                // Closed, not disposed: adapterData opens it again to save.
                 cnSQLite.Close();
-                cnSQLite.Dispose();
             }
             catch (System.Exception exp)
             {

@@ -62,6 +62,7 @@ namespace SQLiteManager.Tests
         {
             Glav = new Glav();
             Glav.Show();
+            Answer();
             return Glav;
         }
 
