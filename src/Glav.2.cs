@@ -45,7 +45,7 @@ namespace SQLiteManager
                     ComandIndex += "INDEX ";
                     ComandIndex += dataGridViewIndexes.Rows[i].Cells["nameIndex"].Value.ToString() + " ";
                     ComandIndex += " ON ";
-                    ComandIndex += datestr2[4] + " ";
+                    ComandIndex += textBoxTableName.Text + " ";
                     ComandIndex += "(" + dataGridViewIndexes.Rows[i].Cells["nameField"].Value.ToString() + "); \n";
                 }
 

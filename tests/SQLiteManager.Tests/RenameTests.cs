@@ -11,7 +11,7 @@ namespace SQLiteManager.Tests
         {
             using (var ui = new Ui())
             {
-                string path = ui.Db("db", "CREATE TABLE t (id INTEGER PRIMARY KEY, name TEXT); INSERT INTO t (name) VALUES ('ann'), ('bob');");
+                string path = ui.Db("db", "CREATE TABLE t (id INTEGER PRIMARY KEY, name TEXT); INSERT INTO t (name) VALUES ('ann'), ('bob'); CREATE INDEX t_name ON t (name);");
                 ui.Open();
                 ui.Select("db", "t");
                 ui.Answer(f => { ((TableRename)f).textBoxTableName.Text = "people"; Ui.Press(f, "Cancel"); });
@@ -22,7 +22,7 @@ namespace SQLiteManager.Tests
                 ui.Answer(f => { ((TableRename)f).textBoxTableName.Text = "people"; Ui.Press(f, "OK"); });
                 ui.Click("bTableRename");
                 Assert.Empty(ui.Messages);
-                Assert.Equal(new[] { "people" }, Ui.Rows(path, "SELECT name FROM sqlite_master"));
+                Assert.Equal(new[] { "people|people", "t_name|people" }, Ui.Rows(path, "SELECT name, tbl_name FROM sqlite_master"));
                 Assert.Equal(new[] { "1|ann", "2|bob" }, Ui.Rows(path, "SELECT * FROM people"));
                 Assert.Equal(new[] { "people" }, ui.Children("db"));
             }
