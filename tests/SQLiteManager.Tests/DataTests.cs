@@ -95,10 +95,7 @@ namespace SQLiteManager.Tests
         {
             using (var ui = new Ui())
             {
-                string path = ui.Db("db", Table);
-                ui.Open();
-                ui.Select("db", "t");
-                ui.Get<TabControl>("tabControl").SelectedIndex = 1;
+                string path = ui.Design(Table);
                 const string Info = "SELECT il.name, il.[unique], group_concat(ii.name) FROM pragma_index_list('t') il, pragma_index_info(il.name) ii GROUP BY il.name";
                 ui.Answer(Index("t_name", false, "name"));
                 ui.Click("bAddIndexes");
@@ -126,10 +123,7 @@ namespace SQLiteManager.Tests
         {
             using (var ui = new Ui())
             {
-                ui.Db("db", Table);
-                ui.Open();
-                ui.Select("db", "t");
-                ui.Get<TabControl>("tabControl").SelectedIndex = 1;
+                ui.Design(Table);
                 ui.Answer(Index("", false, "name"));
                 ui.Click("bAddIndexes");
                 ui.Answer(Index("t_x", false));

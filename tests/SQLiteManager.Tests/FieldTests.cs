@@ -20,16 +20,6 @@ namespace SQLiteManager.Tests
             Ui.Press(f, "OK");
         };
 
-        static Ui Design(out string path, string sql = Table)
-        {
-            var ui = new Ui();
-            path = ui.Db("db", sql);
-            ui.Open();
-            ui.Select("db", "t");
-            ui.Get<TabControl>("tabControl").SelectedIndex = 1;
-            return ui;
-        }
-
         static void Row(Ui ui, int i)
         {
             var grid = ui.Get<DataGridView>("dataGridViewFields");
@@ -39,8 +29,9 @@ namespace SQLiteManager.Tests
         [Fact]
         public void AddChangeDeleteAndMoveAFieldEachRebuildTheTableWithItsData()
         {
-            using (var ui = Design(out string path))
+            using (var ui = new Ui())
             {
+                string path = ui.Design(Table);
                 ui.Answer(Field("city", "TEXT", dflt: "'none'"));
                 ui.Click("bAddField");
                 ui.Click("bApply");
@@ -99,8 +90,9 @@ namespace SQLiteManager.Tests
         [Fact]
         public void CancelLeavesTheTableAsItWasAndTheDialogRefusesAnEmptyName()
         {
-            using (var ui = Design(out string path))
+            using (var ui = new Ui())
             {
+                string path = ui.Design(Table);
                 ui.Answer(f => { ((TableAdd)f).cBType.Text = "TEXT"; Ui.Press(f, "OK"); Ui.Press(f, "Cancel"); });
                 ui.Click("bAddField");
                 Assert.Equal("Fill, please, all fields!", ui.Messages.Single());

@@ -13,21 +13,14 @@ namespace SQLiteManager.Tests
             Ui.Press(f, "OK");
         };
 
-        static Ui Design(out string path)
-        {
-            var ui = new Ui();
-            path = ui.Db("db", "CREATE TABLE t (id INTEGER PRIMARY KEY, name TEXT); CREATE TABLE log (msg TEXT);");
-            ui.Open();
-            ui.Select("db", "t");
-            ui.Get<TabControl>("tabControl").SelectedIndex = 1;
-            return ui;
-        }
+        const string Tables = "CREATE TABLE t (id INTEGER PRIMARY KEY, name TEXT); CREATE TABLE log (msg TEXT);";
 
         [Fact]
         public void ATriggerIsAddedChangedAndDeletedThroughTheDialogAndApply()
         {
-            using (var ui = Design(out string path))
+            using (var ui = new Ui())
             {
+                string path = ui.Design(Tables);
                 ui.Answer(Trigger("t_ins", "CREATE TRIGGER t_ins AFTER INSERT ON t BEGIN INSERT INTO log VALUES (NEW.name); END"));
                 ui.Click("bAddTriggers");
                 ui.Click("bApply");
@@ -55,8 +48,9 @@ namespace SQLiteManager.Tests
         [Fact]
         public void TheDialogRefusesAnEmptyBody()
         {
-            using (var ui = Design(out string path))
+            using (var ui = new Ui())
             {
+                string path = ui.Design(Tables);
                 ui.Answer(f => { Trigger("t_ins", "")(f); Ui.Press(f, "Cancel"); });
                 ui.Click("bAddTriggers");
                 Assert.Equal("Fill, please, all fields!", ui.Messages.Single());

@@ -66,6 +66,17 @@ namespace SQLiteManager.Tests
             return Glav;
         }
 
+        // Registers a database "db" made with the SQL, opens the window on its table "t" and its
+        // Design tab, as a user would before changing the table.
+        public string Design(string sql)
+        {
+            string path = Db("db", sql);
+            Open();
+            Select("db", "t");
+            Get<TabControl>("tabControl").SelectedIndex = 1;
+            return path;
+        }
+
         public T Get<T>(string name) where T : class => (T)(object)Glav.Controls.Find(name, true).Single();
 
         // Selects a node by the texts on its path from the top of the tree.
