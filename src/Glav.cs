@@ -307,7 +307,7 @@ namespace SQLiteManager
 
         #region Parse
         /// <summary>
-        /// Parse rewrites the box through Clear and SelectedText, which raise TextChanged again
+        /// Parse rewrites the box through Clear and AppendText, which raise TextChanged again
         /// while the handler is still running; the parsing flag makes those inner calls return.
         /// </summary>
         private void richTextBoxDDL_TextChanged(object sender, EventArgs e)
