@@ -1127,23 +1127,30 @@ namespace SQLiteManager
                 return node;
             }
             node.Tag = new string[] { DatabaseID, alias, "Database", path, "" };
-            using (SQLiteConnection cn = new SQLiteConnection("Data Source=" + path + ";New=False;Version=3;"))
+            try
             {
-                cn.Open();
-                SQLiteDataReader dr = new SQLiteCommand("SELECT type, name, tbl_name FROM sqlite_master " +
-                    "WHERE type IN ('table', 'index', 'trigger') ORDER BY type <> 'table', name", cn).ExecuteReader();
-                while (dr.Read())
+                using (SQLiteConnection cn = new SQLiteConnection("Data Source=" + path + ";New=False;Version=3;"))
                 {
-                    string kind = dr["type"].ToString();
-                    string table = dr["tbl_name"].ToString();
-                    TreeNode parent = node.Nodes[table] ?? node;
-                    if (kind == "table")
+                    cn.Open();
+                    SQLiteDataReader dr = new SQLiteCommand("SELECT type, name, tbl_name FROM sqlite_master " +
+                        "WHERE type IN ('table', 'index', 'trigger') ORDER BY type <> 'table', name", cn).ExecuteReader();
+                    while (dr.Read())
                     {
-                        parent = node;
+                        string kind = dr["type"].ToString();
+                        string table = dr["tbl_name"].ToString();
+                        TreeNode parent = node.Nodes[table] ?? node;
+                        if (kind == "table")
+                        {
+                            parent = node;
+                        }
+                        parent.Nodes.Add(dr["name"].ToString(), dr["name"].ToString()).Tag = new string[] {
+                            DatabaseID, alias, char.ToUpper(kind[0]) + kind.Substring(1), path, table };
                     }
-                    parent.Nodes.Add(dr["name"].ToString(), dr["name"].ToString()).Tag = new string[] {
-                        DatabaseID, alias, char.ToUpper(kind[0]) + kind.Substring(1), path, table };
                 }
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message);
             }
             return node;
         }

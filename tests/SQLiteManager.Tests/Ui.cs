@@ -60,9 +60,9 @@ namespace SQLiteManager.Tests
 
         public Glav Open()
         {
+            Answer();
             Glav = new Glav();
             Glav.Show();
-            Answer();
             return Glav;
         }
 
