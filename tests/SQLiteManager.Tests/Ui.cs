@@ -152,7 +152,6 @@ namespace SQLiteManager.Tests
 
         public static readonly Action<Form> Yes = f => Press(f, "Yes");
         public static readonly Action<Form> No = f => Press(f, "No");
-        public static readonly Action<Form> Ok = f => Press(f, "OK");
 
         public void Dispose()
         {
