@@ -25,24 +25,29 @@ namespace SQLiteManager
 
             string line = "";
             bool flag = false;
+            int depth = 0;
 
             StringBuilder SB = new StringBuilder(RTB.Text);
 
             // Everything after the first "(" is collected until a "," or ")". So for "CREATE TABLE
             // t (id INTEGER PRIMARY KEY AUTOINCREMENT, name TEXT)" the array becomes "id INTEGER
-            // PRIMARY KEY AUTOINCREMENT" and " name TEXT". A ")" ends the scan, so a column
-            // written as VARCHAR(20) stops the split at its size.
+            // PRIMARY KEY AUTOINCREMENT" and " name TEXT". Brackets inside a column, as in
+            // VARCHAR(20) or DECIMAL(10,2), stay in its text; the ")" that closes the list ends
+            // the scan.
             for (int i = 0; i < RTB.Text.Length; i++)
             {
-                // A new "(" throws away whatever was gathered so far, so only text after the
-                // latest "(" reaches the array.
-                if (SB[i].ToString() == "(")
+                // The first "(" opens the column list; depth counts the brackets open in it.
+                if ((SB[i].ToString() == "(") && (depth++ == 0))
                 {
                     line = "";
                     flag = true;
                     continue;
                 }
-                if ((SB[i].ToString() == ",") ||
+                if ((SB[i].ToString() == ")") && (depth > 1))
+                {
+                    depth--;
+                }
+                else if (((SB[i].ToString() == ",") && (depth == 1)) ||
 					(SB[i].ToString() == ")"))
                 {
                     array.Add(line);
@@ -138,7 +143,7 @@ namespace SQLiteManager
                         // words.
                         Regex regEx = new Regex(@"([ \t{}();,.=><])");
                         string[] words = regEx.Split(
-                            ((string)array[i]).ToUpper());
+                            ((string)array[i]).Trim().ToUpper());
 
                         string text = NamField.ToUpper();
                         string word = "AUTOINCREMENT";
@@ -150,10 +155,11 @@ namespace SQLiteManager
                         {
                             for (int k = 0; k < text.Length; k++)
                             {
-                                // This is a substring match: a field named "ID" also matches a
-                                // word such as "USERID". The inner k loop only repeats the same
-                                // check text.Length times, and an empty name never enters it.
-                                if (find.Contains(text))
+                                // Only the definition's first word, its column name with any
+                                // quotes taken off, is the field: "ID" matches neither "USERID"
+                                // nor another column's text. The inner k loop only repeats the
+                                // same check text.Length times, and an empty name never enters it.
+                                if ((find == words[0]) && (find.Trim('"', '`', '[', ']') == text))
                                 {
                                     flagFind = true;
                                 }
