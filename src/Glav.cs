@@ -514,11 +514,11 @@ namespace SQLiteManager
                     (dataGridViewFields.CurrentRow.Cells[
                     "size"].Value.ToString() != ""))
                 {
-                    // Convert.ToInt32 throws on a size like "10,2" from the split above, and the
-                    // dialog is then not shown.
+                    // A size like "10,2" from the split above shows its first number, the one
+                    // number the dialog holds; OK writes that number back as the size.
                     tableAdd.nSize.Value = Convert.ToInt32(
                         dataGridViewFields.CurrentRow.Cells[
-                        "size"].Value.ToString());
+                        "size"].Value.ToString().Split(',')[0]);
                 }
                 tableAdd.tBDefault.Text = dataGridViewFields.CurrentRow.Cells[
                     "dflt_value"].Value.ToString();
