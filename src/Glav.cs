@@ -76,7 +76,7 @@ namespace SQLiteManager
             }
 
             dataGridViewFields.Rows.Clear();
-            SQLiteCommand cmd = new SQLiteCommand();
+            using SQLiteCommand cmd = new SQLiteCommand();
             cmd.CommandText = "PRAGMA table_info('" +
                 (TableName ?? "").Replace("'", "''") + "')";
             cmd.Connection = con;
@@ -182,6 +182,7 @@ namespace SQLiteManager
                         }
                     }
                 }
+                reader.Close();
             }
             catch (Exception e)
             {
@@ -196,7 +197,7 @@ namespace SQLiteManager
             string TableName)
         {
             dataGridViewIndexes.Rows.Clear();
-            SQLiteCommand cmd = new SQLiteCommand();
+            using SQLiteCommand cmd = new SQLiteCommand();
             cmd.CommandText = "PRAGMA index_list('" +
                 (TableName ?? "").Replace("'", "''") + "')";
             cmd.Connection = con;
@@ -225,6 +226,7 @@ namespace SQLiteManager
                         dataGridViewIndexes.Rows.Count - 1].Cells["unique"]
                         .Value = reader["unique"];
                 }
+                reader.Close();
             }
             catch (Exception e)
             {
@@ -241,7 +243,7 @@ namespace SQLiteManager
             ALIndexFieldName = new ArrayList();
             string r = "";
 
-            SQLiteCommand cmd = new SQLiteCommand();
+            using SQLiteCommand cmd = new SQLiteCommand();
             cmd.CommandText = "PRAGMA index_info('" +
                 (TableName ?? "").Replace("'", "''") + "')";
             cmd.Connection = con;
@@ -259,6 +261,7 @@ namespace SQLiteManager
                     r += (string)reader["name"].ToString();
                     ALIndexFieldName.Add((string)reader["name"].ToString());
                 }
+                reader.Close();
             }
             catch (Exception e)
             {
@@ -276,7 +279,7 @@ namespace SQLiteManager
             treeViewTrigger.Nodes.Clear();
             richTextBoxTrigger.Clear();
 
-            SQLiteCommand cmd = new SQLiteCommand();
+            using SQLiteCommand cmd = new SQLiteCommand();
             cmd.CommandText = "SELECT name, sql FROM sqlite_master WHERE " +
                 "(tbl_name=@TableName)and(type='trigger')";
             cmd.Parameters.AddWithValue("@TableName", TableName ?? "");
@@ -292,6 +295,7 @@ namespace SQLiteManager
                     treeViewTrigger.Nodes.Add((string)reader["sql"].ToString(),
                         (string)reader["name"].ToString(), 0, 1);
                 }
+                reader.Close();
             }
             catch (Exception e)
             {
@@ -1063,7 +1067,7 @@ namespace SQLiteManager
         private void DataBase_Info(SQLiteConnection con, string column, string where,
             string TableName, RichTextBox RTB)
         {
-            SQLiteCommand cmd = new SQLiteCommand("SELECT " + column +
+            using SQLiteCommand cmd = new SQLiteCommand("SELECT " + column +
                 " FROM sqlite_master WHERE " + where, con);
             if (TableName != null)
             {
@@ -1100,8 +1104,9 @@ namespace SQLiteManager
                 using (SQLiteConnection cn = new SQLiteConnection(Settings.ConnectionStringTune))
                 {
                     cn.Open();
-                    SQLiteDataReader dr = new SQLiteCommand(
-                        "SELECT DatabaseID, DatabasePath, DatabaseAlias FROM Database", cn).ExecuteReader();
+                    using SQLiteCommand cmd = new SQLiteCommand(
+                        "SELECT DatabaseID, DatabasePath, DatabaseAlias FROM Database", cn);
+                    using SQLiteDataReader dr = cmd.ExecuteReader();
                     while (dr.Read())
                     {
                         AddDatabaseNode(treeView.Nodes.Count, dr["DatabaseID"].ToString(),
@@ -1138,8 +1143,9 @@ namespace SQLiteManager
                 using (SQLiteConnection cn = new SQLiteConnection("Data Source=" + path + ";New=False;Version=3;"))
                 {
                     cn.Open();
-                    SQLiteDataReader dr = new SQLiteCommand("SELECT type, name, tbl_name FROM sqlite_master " +
-                        "WHERE type IN ('table', 'index', 'trigger') ORDER BY type <> 'table', name", cn).ExecuteReader();
+                    using SQLiteCommand cmd = new SQLiteCommand("SELECT type, name, tbl_name FROM sqlite_master " +
+                        "WHERE type IN ('table', 'index', 'trigger') ORDER BY type <> 'table', name", cn);
+                    using SQLiteDataReader dr = cmd.ExecuteReader();
                     while (dr.Read())
                     {
                         string kind = dr["type"].ToString();
