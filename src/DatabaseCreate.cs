@@ -142,7 +142,8 @@ namespace SQLiteManager
                                                 ";Max Page Count=" + numericUpDownMaxPageCount.Value.ToString() +
                                                 ";Legacy Format=" + LegacyFormat +
                                                 ";";
-                SQLiteConnection SQLiteConnection1 = new SQLiteConnection(ConnectionString);
+                // Connections and commands are using declarations, released on an exception too.
+                using SQLiteConnection SQLiteConnection1 = new SQLiteConnection(ConnectionString);
                 SQLiteConnection1.Open();
 
                 // Creating and dropping a throwaway table makes sure the new file is actually
@@ -162,16 +163,16 @@ namespace SQLiteManager
 
                 // All statements run as one batch on the new file's own connection, in the order
                 // listed.
-                SQLiteCommand TempCommand1 = new SQLiteCommand(TempSQL1, SQLiteConnection1);
+                using SQLiteCommand TempCommand1 = new SQLiteCommand(TempSQL1, SQLiteConnection1);
                 TempCommand1.ExecuteNonQuery();
                 SQLiteConnection1.Close();
 
                 /* регистрируем базу в каталоге */
                 DateTime DatabaseDate = System.DateTime.Now;
                 // This is the application's catalogue database, not the file just created.
-                SQLiteConnection SQLiteConnection = new SQLiteConnection(Settings.ConnectionStringTune);
+                using SQLiteConnection SQLiteConnection = new SQLiteConnection(Settings.ConnectionStringTune);
 
-                SQLiteCommand SQLiteCommand = new SQLiteCommand();
+                using SQLiteCommand SQLiteCommand = new SQLiteCommand();
                 SQLiteCommand.Connection = SQLiteConnection;
 
                 SQLiteParameter DatabasePathParam = new SQLiteParameter("@DatabasePath", System.Data.DbType.String);
@@ -199,8 +200,8 @@ namespace SQLiteManager
 
                 // last_insert_rowid() is per connection, so this query must run on the same open
                 // connection as the INSERT, before it is closed.
-                SQLiteCommand = new SQLiteCommand("SELECT DatabaseID FROM Database WHERE rowid=last_insert_rowid()", SQLiteConnection);
-                DatabaseID = SQLiteCommand.ExecuteScalar().ToString();
+                using SQLiteCommand CommandDatabaseID = new SQLiteCommand("SELECT DatabaseID FROM Database WHERE rowid=last_insert_rowid()", SQLiteConnection);
+                DatabaseID = CommandDatabaseID.ExecuteScalar().ToString();
 
                 SQLiteConnection.Close();
                 SQLiteConnection.Dispose();
