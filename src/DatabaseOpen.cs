@@ -161,6 +161,11 @@ namespace SQLiteManager
                     }
 
                     // Записываем -------
+                    // The duplicate check's command and connection are closed before the save
+                    // opens its own connection.
+                    Command1?.Dispose();
+                    cnSQLite1.Close();
+                    cnSQLite1.Dispose();
                     cnSQLite1 = new System.Data.SQLite.SQLiteConnection(Settings.ConnectionStringTune);
                     Command1 = new System.Data.SQLite.SQLiteCommand();
                     Command1.Connection = cnSQLite1;
@@ -183,6 +188,7 @@ namespace SQLiteManager
                         // last_insert_rowid is per connection, so it must run on the same
                         // connection as the INSERT, before that connection closes.
                         DatabaseID = ((long)CommandDatabaseID.ExecuteScalar()).ToString();
+                        CommandDatabaseID.Dispose();
                     }
 
                     DataForTreeView = new string[3];
@@ -191,8 +197,9 @@ namespace SQLiteManager
                     DataForTreeView[2] = textBoxDatabaseAlies.Text;
                     Close();
                 }
-                // This closes the connection of the save, or of the duplicate check when the
-                // user declined a duplicate.
+                // This closes the command and connection of the save, or of the duplicate check
+                // when the user declined a duplicate.
+                Command1?.Dispose();
                 cnSQLite1.Close();
                 cnSQLite1.Dispose();
             }
