@@ -199,7 +199,7 @@ namespace SQLiteManager
                 }
                 // This closes the command and connection of the save, or of the duplicate check
                 // when the user declined a duplicate.
-                Command1?.Dispose();
+                Command1.Dispose();
                 cnSQLite1.Close();
                 cnSQLite1.Dispose();
             }
