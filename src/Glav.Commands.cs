@@ -12,10 +12,9 @@ namespace SQLiteManager
                 // table, 1 means changes to an existing one. Any other value leaves Comand as just
                 // the transaction wrapper plus the index and trigger statements.
                 if (IDRecord_Status_Design == -1) return false;
-                string[] datestr2;
                 // The node Tag holds [2] as the node kind, [3] as the database file path and [4]
                 // as the table name. Later steps read these indexes directly.
-                datestr2 = (string[])treeView.SelectedNode.Tag;                
+                string[] nodeTag = (string[])treeView.SelectedNode.Tag;
 
                 // Every generated statement goes into one script wrapped in a transaction, so a
                 // failure partway stops the COMMIT from being reached.
@@ -115,10 +114,10 @@ namespace SQLiteManager
                     Comand += "INSERT INTO t1_backup SELECT  \n";
 
                     // Выбираем сведения для копирования данных
-                    cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + datestr2[3] + ";New=False;Version=3;");
+                    cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + nodeTag[3] + ";New=False;Version=3;");
                     // The old table's columns are read on a separate connection. The cid values
                     // read here are matched against the cid values stored in the grid.
-                    System.Data.SQLite.SQLiteCommand Command01 = new System.Data.SQLite.SQLiteCommand("PRAGMA table_info('" + datestr2[4].Replace("'", "''") + "')", cnSQLite);
+                    System.Data.SQLite.SQLiteCommand Command01 = new System.Data.SQLite.SQLiteCommand("PRAGMA table_info('" + nodeTag[4].Replace("'", "''") + "')", cnSQLite);
                     cnSQLite.Open();
                     System.Data.SQLite.SQLiteDataReader dr = Command01.ExecuteReader();
                     while (dr.Read())
@@ -160,9 +159,9 @@ namespace SQLiteManager
                     }
                     // The old name comes from the Tag, but the recreated table uses
                     // textBoxTableName. That is why a rename goes through this same path.
-                    Comand += "FROM " + datestr2[4] + "; \n";
+                    Comand += "FROM " + nodeTag[4] + "; \n";
                     // Удаляем стучную таблицу
-                    Comand += "DROP TABLE " + datestr2[4] + "; \n";
+                    Comand += "DROP TABLE " + nodeTag[4] + "; \n";
                     // Создаём таблицу на основе структуры формы
                     Comand += "CREATE TABLE " + textBoxTableName.Text + "( \n";
                     Comand += FieldCreate;
@@ -175,7 +174,7 @@ namespace SQLiteManager
                 Comand += ComandIndex;
                 Comand += "COMMIT ";
                 
-                cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + datestr2[3] + ";New=False;Version=3;");
+                cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + nodeTag[3] + ";New=False;Version=3;");
                 System.Data.SQLite.SQLiteCommand cmdSQLite = new System.Data.SQLite.SQLiteCommand(Comand, cnSQLite);
                 cnSQLite.Open();
                 cmdSQLite.ExecuteNonQuery();
@@ -220,10 +219,9 @@ namespace SQLiteManager
                 System.Windows.Forms.MessageBox.Show("Select the Database.");
                 return;
             }
-            string[] datestr2 = null;
-            datestr2 = (string[])treeView.SelectedNode.Tag;
+            string[] nodeTag = (string[])treeView.SelectedNode.Tag;
             // A node whose database file is missing cannot start a new table.
-            if (datestr2[2] == "NotExistsDatabase") return;
+            if (nodeTag[2] == "NotExistsDatabase") return;
             Clears(); // Clear GRIDs
             DeClears(true);
             treeView.Enabled = false;
@@ -244,17 +242,16 @@ namespace SQLiteManager
                     System.Windows.Forms.MessageBox.Show("Select the Database.");
                     return;
                 }
-                string[] datestr2;
-                datestr2 = (string[])treeView.SelectedNode.Tag;
+                string[] nodeTag = (string[])treeView.SelectedNode.Tag;
                 // This acts only on table, index or trigger nodes: a node with a table name that
                 // is not a database node.
-                if (datestr2[4] == "" || datestr2[2] == "Database" || datestr2[2] == "NotExistsDatabase")
+                if (nodeTag[4] == "" || nodeTag[2] == "Database" || nodeTag[2] == "NotExistsDatabase")
                     return;
                 // Выбираем инфо о таблице ----------------------
                 if (textBoxTableName.Text == "") return;
                 if (treeView.SelectedNode == null) return;
                 string messageStr = "To drop ";
-                switch (datestr2[2])
+                switch (nodeTag[2])
                 {
                     case "Table":
                         messageStr += "the table???";
@@ -270,10 +267,10 @@ namespace SQLiteManager
                     System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
                 if (dialogResult == System.Windows.Forms.DialogResult.No) return;
 
-                cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + datestr2[3] + ";Version=3;New=False;");
+                cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + nodeTag[3] + ";Version=3;New=False;");
                 // The node kind in [2] becomes the DROP keyword (TABLE, INDEX or TRIGGER), and the
                 // node text becomes the quoted object name.
-                System.Data.SQLite.SQLiteCommand cmdSQLite = new System.Data.SQLite.SQLiteCommand("DROP " + datestr2[2] + " '" + treeView.SelectedNode.Text.Replace("'", "''") + "'", cnSQLite);
+                System.Data.SQLite.SQLiteCommand cmdSQLite = new System.Data.SQLite.SQLiteCommand("DROP " + nodeTag[2] + " '" + treeView.SelectedNode.Text.Replace("'", "''") + "'", cnSQLite);
                 cnSQLite.Open();
                 cmdSQLite.ExecuteNonQuery();
                 cnSQLite.Close();
@@ -304,9 +301,8 @@ namespace SQLiteManager
                     System.Windows.Forms.MessageBox.Show("Select the Database.");
                     return;
                 }
-                string[] datestr2;
-                datestr2 = (string[])treeView.SelectedNode.Tag;
-                if (datestr2[4] == "" || datestr2[2] == "Database" || datestr2[2] == "NotExistsDatabase")
+                string[] nodeTag = (string[])treeView.SelectedNode.Tag;
+                if (nodeTag[4] == "" || nodeTag[2] == "Database" || nodeTag[2] == "NotExistsDatabase")
                     return;
                 if (textBoxTableName.Text == "") return;
                 TableRename TB_Form = new TableRename();
@@ -331,11 +327,10 @@ namespace SQLiteManager
         private void bSQLRun_Click(object sender, System.EventArgs e)
         {
             if (treeView.SelectedNode == null) return;
-            string[] datestr2;
-            datestr2 = (string[])treeView.SelectedNode.Tag;
+            string[] nodeTag = (string[])treeView.SelectedNode.Tag;
             try
             {
-                System.Data.SQLite.SQLiteConnection cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + datestr2[3] + ";New=False;Version=3;");
+                System.Data.SQLite.SQLiteConnection cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + nodeTag[3] + ";New=False;Version=3;");
                 string SQLSting = richTextBoxSQL.Text;
                 System.Data.SQLite.SQLiteDataAdapter dadapterSQL = new System.Data.SQLite.SQLiteDataAdapter(SQLSting, cnSQLite);
                 System.Data.SQLite.SQLiteCommandBuilder commandBuilderSQL = new System.Data.SQLite.SQLiteCommandBuilder(dadapterSQL);
@@ -360,19 +355,18 @@ namespace SQLiteManager
         private void ReadData()
         {
             if (treeView.SelectedNode == null) return;
-            string[] datestr2;
-            datestr2 = (string[])treeView.SelectedNode.Tag;
-            if (datestr2[4] == "" || datestr2[2] == "Database" || datestr2[2] == "NotExistsDatabase")
+            string[] nodeTag = (string[])treeView.SelectedNode.Tag;
+            if (nodeTag[4] == "" || nodeTag[2] == "Database" || nodeTag[2] == "NotExistsDatabase")
                 return;
             System.Data.SQLite.SQLiteConnection cnSQLite = null;
             try
             {
                 // Чтения данных -------
-                cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + datestr2[3] + ";New=False;Version=3;");
+                cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + nodeTag[3] + ";New=False;Version=3;");
                 string SQLCommand = "SELECT ";
                 string Type;
                 cnSQLite.Open();
-                System.Data.SQLite.SQLiteCommand Command1 = new System.Data.SQLite.SQLiteCommand("PRAGMA table_info('" + datestr2[4].Replace("'", "''") + "')", cnSQLite);
+                System.Data.SQLite.SQLiteCommand Command1 = new System.Data.SQLite.SQLiteCommand("PRAGMA table_info('" + nodeTag[4].Replace("'", "''") + "')", cnSQLite);
                 System.Data.SQLite.SQLiteDataReader dr1 = Command1.ExecuteReader();
                 int num = 0;
                 while (dr1.Read())
@@ -395,7 +389,7 @@ namespace SQLiteManager
                     }
                 }
                 cnSQLite.Close();
-                SQLCommand += " FROM '" + datestr2[4].Replace("'", "''") + "'";
+                SQLCommand += " FROM '" + nodeTag[4].Replace("'", "''") + "'";
                 string SQLString = SQLCommand;
 
                 // adapterData and tableData are kept in fields so that bDataSave_Click can write
@@ -436,13 +430,12 @@ namespace SQLiteManager
         private void bDataSave_Click(object sender, System.EventArgs e)
         {
             if (treeView.SelectedNode == null) return;
-            string[] datestr2;
-            datestr2 = (string[])treeView.SelectedNode.Tag;
+            string[] nodeTag = (string[])treeView.SelectedNode.Tag;
             
             System.Data.SQLite.SQLiteConnection cnSQLite = null;
             try
             {
-                cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + datestr2[3] + ";New=False;Version=3;");
+                cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + nodeTag[3] + ";New=False;Version=3;");
                 cnSQLite.Open();
 
                 // The adapter uses the connection it was built with in ReadData, not cnSQLite

@@ -1170,23 +1170,23 @@ namespace SQLiteManager
         // Выбор узла: таблица, индекс или триггер загружают свою таблицу в окно
         private void treeView_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            string[] datestr2 = (string[])e.Node.Tag;
+            string[] nodeTag = (string[])e.Node.Tag;
             Clears();
             IDRecord_Status_Design = -1;
-            if (datestr2[4] == "")
+            if (nodeTag[4] == "")
             {
                 return;
             }
-            SQLiteConnection cnSQLite = new SQLiteConnection("Data Source=" + datestr2[3] + ";New=False;Version=3;");
+            SQLiteConnection cnSQLite = new SQLiteConnection("Data Source=" + nodeTag[3] + ";New=False;Version=3;");
             try
             {
                 cnSQLite.Open();
-                textBoxTableName.Text = datestr2[4];
-                dataGridViewFieldsShow(cnSQLite, datestr2[4]);
-                dataGridViewIndexesShow(cnSQLite, datestr2[4]);
-                richTextBoxTriggersShow(cnSQLite, datestr2[4]);
+                textBoxTableName.Text = nodeTag[4];
+                dataGridViewFieldsShow(cnSQLite, nodeTag[4]);
+                dataGridViewIndexesShow(cnSQLite, nodeTag[4]);
+                richTextBoxTriggersShow(cnSQLite, nodeTag[4]);
                 DataBase_Info(cnSQLite, "sql", "(type='table')and(tbl_name=@TableName)",
-                    datestr2[4], richTextBoxDDL);
+                    nodeTag[4], richTextBoxDDL);
                 DeClears(false);
                 Enabled_ApplyCancel_false();
                 IDRecord_Status_Design = 1;
