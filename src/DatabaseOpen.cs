@@ -187,7 +187,7 @@ namespace SQLiteManager
                         System.Data.SQLite.SQLiteCommand CommandDatabaseID = new System.Data.SQLite.SQLiteCommand("SELECT DatabaseID FROM Database WHERE rowid=last_insert_rowid()", cnSQLite1);
                         // last_insert_rowid is per connection, so it must run on the same
                         // connection as the INSERT, before that connection closes.
-                        DatabaseID = ((long)CommandDatabaseID.ExecuteScalar()).ToString();
+                        DatabaseID = CommandDatabaseID.ExecuteScalar().ToString();
                         CommandDatabaseID.Dispose();
                     }
 

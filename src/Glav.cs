@@ -85,7 +85,7 @@ namespace SQLiteManager
                 SQLiteDataReader reader = cmd.ExecuteReader();
                 while (reader.Read())
                 {
-                    string NamField = (string)reader["name"].ToString();
+                    string NamField = reader["name"].ToString();
                     dataGridViewFields.Rows.Add();
                     dataGridViewFields.Rows[
                         dataGridViewFields.Rows.Count - 1].Cells["cid"]
@@ -258,8 +258,8 @@ namespace SQLiteManager
                     {
                         r += ", ";
                     }
-                    r += (string)reader["name"].ToString();
-                    ALIndexFieldName.Add((string)reader["name"].ToString());
+                    r += reader["name"].ToString();
+                    ALIndexFieldName.Add(reader["name"].ToString());
                 }
                 reader.Close();
             }
@@ -292,8 +292,8 @@ namespace SQLiteManager
                     // The node key (Name) holds the full trigger SQL and the node text holds the
                     // trigger name. treeViewTrigger_AfterSelect and ModifyTriggers both depend on
                     // this split.
-                    treeViewTrigger.Nodes.Add((string)reader["sql"].ToString(),
-                        (string)reader["name"].ToString(), 0, 1);
+                    treeViewTrigger.Nodes.Add(reader["sql"].ToString(),
+                        reader["name"].ToString(), 0, 1);
                 }
                 reader.Close();
             }
