@@ -22,14 +22,10 @@ namespace SQLiteManager
                 string ComandIndex = "";
                 string FieldCreate = "";
 
-                System.Collections.ArrayList backupFieldsCID;
-                backupFieldsCID = new System.Collections.ArrayList();
-                System.Collections.ArrayList backupFieldsCID2;
-                backupFieldsCID2 = new System.Collections.ArrayList();
-                System.Collections.ArrayList backupFields;
-                backupFields = new System.Collections.ArrayList();
-                System.Collections.ArrayList backupFieldsName;
-                backupFieldsName = new System.Collections.ArrayList();
+                System.Collections.ArrayList backupFieldsCID = new System.Collections.ArrayList();
+                System.Collections.ArrayList backupFieldsCID2 = new System.Collections.ArrayList();
+                System.Collections.ArrayList backupFields = new System.Collections.ArrayList();
+                System.Collections.ArrayList backupFieldsName = new System.Collections.ArrayList();
 
 
                 int i;
@@ -331,8 +327,7 @@ namespace SQLiteManager
             try
             {
                 System.Data.SQLite.SQLiteConnection cnSQLite = new System.Data.SQLite.SQLiteConnection("Data Source=" + nodeTag[3] + ";New=False;Version=3;");
-                string SQLSting = richTextBoxSQL.Text;
-                System.Data.SQLite.SQLiteDataAdapter dadapterSQL = new System.Data.SQLite.SQLiteDataAdapter(SQLSting, cnSQLite);
+                System.Data.SQLite.SQLiteDataAdapter dadapterSQL = new System.Data.SQLite.SQLiteDataAdapter(richTextBoxSQL.Text, cnSQLite);
                 System.Data.SQLite.SQLiteCommandBuilder commandBuilderSQL = new System.Data.SQLite.SQLiteCommandBuilder(dadapterSQL);
                 // RefreshSchema lets the command builder generate update commands for the query
                 // result, if one is ever needed.
@@ -390,12 +385,11 @@ namespace SQLiteManager
                 }
                 cnSQLite.Close();
                 SQLCommand += " FROM '" + nodeTag[4].Replace("'", "''") + "'";
-                string SQLString = SQLCommand;
 
                 // adapterData and tableData are kept in fields so that bDataSave_Click can write
                 // edits back through the same adapter. The command builder generates those update
                 // commands from this SELECT.
-                adapterData = new System.Data.SQLite.SQLiteDataAdapter(SQLString, cnSQLite);
+                adapterData = new System.Data.SQLite.SQLiteDataAdapter(SQLCommand, cnSQLite);
                 System.Data.SQLite.SQLiteCommandBuilder commandBuilder = new System.Data.SQLite.SQLiteCommandBuilder(adapterData);
                 commandBuilder.RefreshSchema();
                 tableData = new System.Data.DataTable();

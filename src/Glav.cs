@@ -700,12 +700,9 @@ namespace SQLiteManager
                 DataGridViewRow row2 = dataGridViewFields.CurrentRow;
                 for (int i = 0; i < 8; i++)
                 {
-                    // The one-item ArrayList is just a temporary holder for the cell value during
-                    // the swap.
-                    ArrayList array = new ArrayList();
-                    array.Add(row1.Cells[i].Value);
+                    object value = row1.Cells[i].Value;
                     row1.Cells[i].Value = row2.Cells[i].Value;
-                    row2.Cells[i].Value = array[0];
+                    row2.Cells[i].Value = value;
                 }
             }
             catch (Exception er)
@@ -733,10 +730,9 @@ namespace SQLiteManager
                     dataGridViewFields.CurrentRow.Index + 1];
                 for (int i = 0; i < 8; i++)
                 {
-                    ArrayList array = new ArrayList();
-                    array.Add(row2.Cells[i].Value);
+                    object value = row2.Cells[i].Value;
                     row2.Cells[i].Value = row1.Cells[i].Value;
-                    row1.Cells[i].Value = array[0];
+                    row1.Cells[i].Value = value;
                 }
             }
             catch (Exception er)
@@ -860,10 +856,9 @@ namespace SQLiteManager
             }
             indexAdd.cBIndexName.Text = dataGridViewIndexes.CurrentRow.Cells[
                 "nameIndex"].Value.ToString();
-            ArrayList ALIndexField = new ArrayList();
             // The Tag must be an ArrayList set by dataGridViewIndexesShow or by the add path. Any
             // other row throws here with no catch.
-            ALIndexField = (ArrayList)dataGridViewIndexes.CurrentRow.Cells[
+            ArrayList ALIndexField = (ArrayList)dataGridViewIndexes.CurrentRow.Cells[
                 "nameField"].Tag;
 
             for (int i = 0; i < ALIndexField.Count; i++)
@@ -1041,7 +1036,7 @@ namespace SQLiteManager
             InitializeComponent();
             // Under Mono a RichTextBox keeps its colours only when its handle exists before it is
             // filled, and the DDL page is filled while it is hidden.
-            IntPtr handleDDL = richTextBoxDDL.Handle;
+            _ = richTextBoxDDL.Handle;
             ReadSettingsDatabase();
         }
 
