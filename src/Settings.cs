@@ -13,25 +13,23 @@ namespace SQLiteManager
         /// throws FormatException; null gives DateTime.MinValue, "1-01-01", since the year is not
         /// padded.
         /// </summary>
-        public static string DateToSQLiteDate(string data_)
+        public static string DateToSQLiteDate(string date)
         {
-            DateTime d = Convert.ToDateTime(data_);
-            string s1, s2, s3;
+            DateTime d = Convert.ToDateTime(date);
+            string day, month;
 
-            s1 = d.Day.ToString();
-            s2 = d.Month.ToString();
+            day = d.Day.ToString();
+            month = d.Month.ToString();
             if (d.Day.ToString().Length == 1)
             {
-                s1 = "0" + d.Day.ToString();
+                day = "0" + d.Day.ToString();
             }
             if (d.Month.ToString().Length == 1)
             {
-                s2 = "0" + d.Month.ToString();
+                month = "0" + d.Month.ToString();
             }
 
-            s3 = d.Year + "-" + s2 + "-" + s1;
-
-            return s3;
+            return d.Year + "-" + month + "-" + day;
         }
 
         public static string ApplicationStartupPath = string.Empty;
