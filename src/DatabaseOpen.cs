@@ -61,18 +61,18 @@ namespace SQLiteManager
         {
             try
             {
-                System.Windows.Forms.OpenFileDialog Fl = new System.Windows.Forms.OpenFileDialog();
-                Fl.Filter = "SQLite Database files v.3 (*.db3)|*.db3|SQLite Database files (*.db)|*.db|All files (*.*)|*.*";
-                Fl.RestoreDirectory = true;
-                Fl.ShowDialog();
+                System.Windows.Forms.OpenFileDialog dlg = new System.Windows.Forms.OpenFileDialog();
+                dlg.Filter = "SQLite Database files v.3 (*.db3)|*.db3|SQLite Database files (*.db)|*.db|All files (*.*)|*.*";
+                dlg.RestoreDirectory = true;
+                dlg.ShowDialog();
                 // FileName stays empty when the dialog is cancelled, so the current selection is
                 // kept.
-                if (Fl.FileName == "") return;
-                textBoxDatabaseFile.Text = Fl.FileName;
-                System.IO.FileInfo wd = new System.IO.FileInfo(Fl.FileName);                
+                if (dlg.FileName == "") return;
+                textBoxDatabaseFile.Text = dlg.FileName;
+                System.IO.FileInfo DatabaseFile = new System.IO.FileInfo(dlg.FileName);                
                 // The alias defaults to the file name with its extension, and it overwrites any
                 // alias already typed.
-                textBoxDatabaseAlies.Text = wd.Name;
+                textBoxDatabaseAlies.Text = DatabaseFile.Name;
             }
             catch (System.Exception exp)
             {
@@ -145,19 +145,19 @@ namespace SQLiteManager
                 // that case nothing is written and the dialog stays open.
                 if (Result == "")
                 {
-                    System.DateTime b = System.DateTime.Now;
+                    System.DateTime DatabaseDate = System.DateTime.Now;
                     string SQLCommand = "";
                     if (DatabaseID == "0")
                     {
                         // The date is formatted into the SQL text, while all user-entered values
                         // are passed as parameters.
                         SQLCommand = "INSERT INTO Database (DatabasePath, DatabaseAlias, DatabaseDate, DatabaseComment)values(@DatabasePath, @DatabaseAlias, '" +
-                           Settings.DateToSQLiteDate(b.ToString()) + "', @DatabaseComment)";
+                           Settings.DateToSQLiteDate(DatabaseDate.ToString()) + "', @DatabaseComment)";
                     }
                     else
                     {
                         SQLCommand = "UPDATE Database SET DatabasePath=@DatabasePath, DatabaseAlias=@DatabaseAlias" +
-                            ", DatabaseDate='" + Settings.DateToSQLiteDate(b.ToString()) + "', DatabaseComment=@DatabaseComment WHERE DatabaseID=@DatabaseID";
+                            ", DatabaseDate='" + Settings.DateToSQLiteDate(DatabaseDate.ToString()) + "', DatabaseComment=@DatabaseComment WHERE DatabaseID=@DatabaseID";
                     }
 
                     // Записываем -------

@@ -301,12 +301,12 @@ namespace SQLiteManager
                 if (nodeTag[4] == "" || nodeTag[2] == "Database" || nodeTag[2] == "NotExistsDatabase")
                     return;
                 if (textBoxTableName.Text == "") return;
-                TableRename TB_Form = new TableRename();
-                TB_Form.textBoxTableName.Text = textBoxTableName.Text;
-                TB_Form.ShowDialog();
+                TableRename tableRename = new TableRename();
+                tableRename.textBoxTableName.Text = textBoxTableName.Text;
+                tableRename.ShowDialog();
                 // bOk on TableRename is read as a flag for whether the user confirmed the dialog.
-                if (TB_Form.bOk == false) return;
-                textBoxTableName.Text = TB_Form.textBoxTableName.Text;
+                if (tableRename.bOk == false) return;
+                textBoxTableName.Text = tableRename.textBoxTableName.Text;
                 // The rename happens by changing the name box and then running Apply. This assumes
                 // Apply is in the change state (1) with the current field grid loaded.
                 if (Apply())

@@ -364,8 +364,8 @@ namespace SQLiteManager
                 RTB.SelectionColor = Color.Black;
                 RTB.SelectionFont = new Font("Courier New", 10, FontStyle.Regular);
 
-                string[] mas = {"CREATE", "DROP", "ALTER", "DELETE", "INSERT", "INTO"};
-                foreach (string s in mas)
+                string[] commandWords = {"CREATE", "DROP", "ALTER", "DELETE", "INSERT", "INTO"};
+                foreach (string s in commandWords)
                 {
                     // Matching is exact and case-sensitive, so only upper-case keywords are
                     // highlighted.
@@ -376,11 +376,11 @@ namespace SQLiteManager
                         break;
                     }
                 }
-                string[] mas1 = {"SELECT", "FROM", "WHERE", "JOIN", "LEFT", "INNER", "UNION",
+                string[] keywords = {"SELECT", "FROM", "WHERE", "JOIN", "LEFT", "INNER", "UNION",
                     "AFTER", "ON", "END", "INT", "BIGINT", "TRIGGER", "BEGIN", "NEW.", "NEW", "DATE", "INTEGER",
 					"INTEGER", "DOUBLE", "BINARY", "VARCHAR", "CHAR", "VARCHAR", "TEXT", "PRIMARY",
 					"KEY", "AUTOINCREMENT", "UNIQUE", "TABLE", "INDEX", "TRIGGER", "VIEW" };
-                foreach (string s in mas1)
+                foreach (string s in keywords)
                 {
                     if (s == word[i])
                     {
