@@ -692,13 +692,12 @@ namespace SQLiteManager
                 {
                     return;
                 }
-                // A move swaps the contents of the first eight cells between the rows, not the row
-                // objects. This relies on the fields grid having at least eight columns. On the
-                // first row, Index - 1 is -1, and the lookup throws into the catch.
+                // A move swaps the contents of every cell between the rows, not the row objects.
+                // On the first row, Index - 1 is -1, and the lookup throws into the catch.
                 DataGridViewRow row1 = dataGridViewFields.Rows[
                     dataGridViewFields.CurrentRow.Index - 1];
                 DataGridViewRow row2 = dataGridViewFields.CurrentRow;
-                for (int i = 0; i < 8; i++)
+                for (int i = 0; i < dataGridViewFields.ColumnCount; i++)
                 {
                     object value = row1.Cells[i].Value;
                     row1.Cells[i].Value = row2.Cells[i].Value;
@@ -728,7 +727,7 @@ namespace SQLiteManager
                 // box.
                 DataGridViewRow row2 = dataGridViewFields.Rows[
                     dataGridViewFields.CurrentRow.Index + 1];
-                for (int i = 0; i < 8; i++)
+                for (int i = 0; i < dataGridViewFields.ColumnCount; i++)
                 {
                     object value = row2.Cells[i].Value;
                     row2.Cells[i].Value = row1.Cells[i].Value;
