@@ -12,8 +12,8 @@ using Xunit;
 namespace SQLiteManager.Tests
 {
     /// <summary>
-    /// The one shared helper: a catalogue in a temporary folder, the main window, its controls by
-    /// name, and the answers to the modal dialogs and message boxes that a job opens.
+    /// A catalogue in a temporary folder, the main window, its controls by name, and the answers
+    /// to the modal dialogs and message boxes that a test opens.
     /// </summary>
     public sealed class Ui : IDisposable
     {
