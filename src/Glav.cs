@@ -215,7 +215,7 @@ namespace SQLiteManager
                         .Value = reader["name"];
                     dataGridViewIndexes.Rows[
                         dataGridViewIndexes.Rows.Count - 1].Cells["nameField"]
-                        .Value = dataGridViewIndexesShow2(con,
+                        .Value = dataGridViewIndexFieldsShow(con,
                             reader["name"].ToString());
                     // The Tag holds the separate column names. ModifyIndexes casts it back to an
                     // ArrayList, so every index row must get an ArrayList here.
@@ -235,8 +235,8 @@ namespace SQLiteManager
         }
 
         // Просмотр данных из таблицы - dataGridViewIndexes.Rows[i].Cells[nameField]
-        private string dataGridViewIndexesShow2(SQLiteConnection con,
-            string TableName)
+        private string dataGridViewIndexFieldsShow(SQLiteConnection con,
+            string IndexName)
         {
             // A new list is created on every call, so rows that stored an earlier list in their
             // Tag do not share this one.
@@ -245,7 +245,7 @@ namespace SQLiteManager
 
             using SQLiteCommand cmd = new SQLiteCommand();
             cmd.CommandText = "PRAGMA index_info('" +
-                (TableName ?? "").Replace("'", "''") + "')";
+                (IndexName ?? "").Replace("'", "''") + "')";
             cmd.Connection = con;
             try
             {
@@ -1023,7 +1023,7 @@ namespace SQLiteManager
         #region Window
         // Состояние конструктора таблицы: -1 нет правки, 0 новая таблица, 1 существующая таблица
         private int IDRecord_Status_Design = -1;
-        // Поля последнего индекса, прочитанного dataGridViewIndexesShow2
+        // Поля последнего индекса, прочитанного dataGridViewIndexFieldsShow
         private ArrayList ALIndexFieldName;
         // Данные таблицы, которые bDataSave_Click записывает обратно
         private SQLiteDataAdapter adapterData;
