@@ -204,7 +204,6 @@ namespace SQLiteManager
                 DatabaseID = CommandDatabaseID.ExecuteScalar().ToString();
 
                 SQLiteConnection.Close();
-                SQLiteConnection.Dispose();
 
                 /* конец регистрации */
 
